@@ -184,11 +184,7 @@ namespace Database
 
 	    //HPD Time
 	    private uint _Def_HPD_time = 3000; //unit : ms
-	    /// <summary>
-	    /// Differs from the working initializer of 100, so this pair only matches once the store
-	    /// supplies HPD_time_CTS.
-	    /// </summary>
-	    private uint _Def_HPD_time_CTS = 3000; //unit : ms
+	    private uint _Def_HPD_time_CTS = 100; //unit : ms
 
 	    //DDC Clock Frequency
 	    private uint _Def_DDC_ClkFreq = 100; //unit : KHz
@@ -484,8 +480,6 @@ namespace Database
 
             if (tempstr != null)
             {
-                // When this key is missing, the working value is 100 but the default stays 3000.
-                // Nothing has changed, yet the row is marked and the report is blocked.
                 _HPD_time_CTS = Convert.ToUInt32(tempstr);
 
                 _Def_HPD_time_CTS = _HPD_time_CTS;
@@ -1925,6 +1919,7 @@ namespace Database
                 _H_timeout_11T3 = _Def_H_timeout_11T3;
                 _L_timeout_13T2 = _Def_L_timeout_13T2;
                 _AUTH_done_time = _Def_AUTH_done_time;
+                _1xAUTH_done_time = _Def_1xAUTH_done_time;
                 _trig_ddc_addr = _Def_trig_ddc_addr;
                 _ddc_time_out = _Def_ddc_time_out;
                 _1xddc_time_out = _Def_1xddc_time_out;

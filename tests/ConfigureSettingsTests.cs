@@ -57,6 +57,15 @@ namespace Database
             property.SetValue(settings, (uint)property.GetValue(settings) + 1);
         }
 
+        private static void BumpAll(Configure_Settings settings)
+        {
+            foreach (var property in typeof(Configure_Settings).GetProperties())
+            {
+                if (property.PropertyType == typeof(uint) && !property.Name.StartsWith("Def_"))
+                    Bump(settings, property.Name);
+            }
+        }
+
         [Fact]
         public void Database_GivesStoredValueOrNull()
         {
@@ -95,11 +104,7 @@ namespace Database
         {
             Configure_Settings settings = new Configure_Settings();
             Configure_Settings reference = new Configure_Settings();
-            foreach (var property in typeof(Configure_Settings).GetProperties())
-            {
-                if (property.PropertyType == typeof(uint) && !property.Name.StartsWith("Def_"))
-                    Bump(settings, property.Name);
-            }
+            BumpAll(settings);
             settings.TE_VERSION = "9.99";
 
             settings.RevertToDef();
@@ -203,11 +208,7 @@ namespace Database
         {
             SetPermissions(null);
             Configure_Settings settings = new Configure_Settings();
-            foreach (var property in typeof(Configure_Settings).GetProperties())
-            {
-                if (property.PropertyType == typeof(uint) && !property.Name.StartsWith("Def_"))
-                    Bump(settings, property.Name);
-            }
+            BumpAll(settings);
             string[] rows = { "[* rand_gen]", "[* DDC_ClkFreq]", "[* DVI_EnPOS_V27_Mode]", "[* HPD_time]", "[* max_ksv]", "[* SourceStartTestWaitTime]" };
             string[] shown = { "", "000110", "111000", "111111" };
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 
 namespace Database
@@ -382,9 +383,9 @@ namespace Database
             if (tempstr != null)
             {
                 // The stored text is reformatted with two decimals, e.g. "0.4" becomes "0.40". A
-                // non-numeric value throws from the constructor, and the conversion follows the
-                // current culture's decimal separator.
-                _TE_VERSION = Convert.ToDouble(tempstr).ToString("0.00");
+                // non-numeric value throws from the constructor. The decimal point is "." whatever
+                // the current culture.
+                _TE_VERSION = Convert.ToDouble(tempstr, CultureInfo.InvariantCulture).ToString("0.00", CultureInfo.InvariantCulture);
                 _Def_TE_VERSION = _TE_VERSION;
             }
 
@@ -2007,8 +2008,9 @@ namespace Database
                 // FormatException, so the value must be stored whenever the HDCP key exists. A
                 // non-numeric string throws the same way.
                 dwValue = Convert.ToUInt32(data.GetValue("Permissions", ""));
+                data.Close();
             }
-            // Only the root key is closed here.
+            subkey.Close();
             key.Close();
 
 

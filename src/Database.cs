@@ -24,41 +24,47 @@ namespace Database
             if(bFirstRead)
             {
                 Stream fileStream = File.OpenRead("HDCP2.2_CTS_test_vector.xls");
-                IWorkbook wb = new HSSFWorkbook(fileStream);
-                if(wb!=null)
+                try
                 {
-                    //根据Sheet的Name取得Sheet
-                    ISheet pConfigSheet = wb.GetSheet("Configure");
-                    if (pConfigSheet != null)
+                    IWorkbook wb = new HSSFWorkbook(fileStream);
+                    if(wb!=null)
                     {
-                        IRow row = null;
-                        //转成对象
-                        String pKey, pValue;
-                        int pi;
-                        // Skips leading empty rows. On exit, pi is one past the first existing
-                        // row's index.
-                        for (pi = 0; (pi < 500) && (row == null); ++pi)
+                        //根据Sheet的Name取得Sheet
+                        ISheet pConfigSheet = wb.GetSheet("Configure");
+                        if (pConfigSheet != null)
                         {
-                            row = pConfigSheet.GetRow(pi);
+                            IRow row = null;
+                            //转成对象
+                            String pKey, pValue;
+                            int pi;
+                            // Skips leading empty rows. On exit, pi is one past the first existing
+                            // row's index.
+                            for (pi = 0; (pi < 500) && (row == null); ++pi)
+                            {
+                                row = pConfigSheet.GetRow(pi);
+                            }
+                            // Reads consecutive rows only: the first missing row ends the scan. Row
+                            // index 499 is fetched but never processed.
+                            for (; (pi < 500) && (row != null); ++pi)
+                            {
+                                ICell keyCell = row.GetCell(1);
+                                ICell valueCell = row.GetCell(2);
+                                pKey = (keyCell != null) ? keyCell.ToString() : null;
+                                pValue = (valueCell != null) ? valueCell.ToString() : null;
+                                if ((pKey != null) && (pValue != null))
+                                    CfgItem[pKey] = pValue;
+                                row = pConfigSheet.GetRow(pi);
+                            }
+                            // Stays true if the sheet is absent, so later constructions reopen the
+                            // file.
+                            bFirstRead = false;
                         }
-                        // Reads consecutive rows only: the first missing row ends the scan. Row
-                        // index 499 is fetched but never processed.
-                        for (; (pi < 500) && (row != null); ++pi)
-                        {
-                            ICell keyCell = row.GetCell(1);
-                            ICell valueCell = row.GetCell(2);
-                            pKey = (keyCell != null) ? keyCell.ToString() : null;
-                            pValue = (valueCell != null) ? valueCell.ToString() : null;
-                            if ((pKey != null) && (pValue != null))
-                                CfgItem.Add(pKey, pValue);
-                            row = pConfigSheet.GetRow(pi);
-                        }
-                        // Stays true if the sheet is absent, so later constructions reopen the
-                        // file.
-                        bFirstRead = false;
                     }
                 }
-                fileStream.Close();
+                finally
+                {
+                    fileStream.Close();
+                }
             }
         }
         public string GetStrValue(string strname)

@@ -20,8 +20,8 @@ namespace Database
             Directory.CreateDirectory(dir);
             IWorkbook wb = new HSSFWorkbook();
             ISheet sheet = wb.CreateSheet("Configure");
-            // Rows 0 and 1 are left out, row 5 has no key, row 6 no value, row 8 is missing.
-            string[,] rows = { { "TE_VERSION", "1.5" }, { "DEVICE", "hdmi" }, { "HPD_time", "2500" }, { null, "7" }, { "MHL_LANE", null }, { "MHL_LANE", "3" }, { null, null }, { "TimerCount", "99" } };
+            // Rows 0 and 1 are left out, row 6 has no key, row 7 no value, row 9 is missing.
+            string[,] rows = { { "TE_VERSION", "1.5" }, { "DEVICE", "HDMI" }, { "DEVICE", "hdmi" }, { "HPD_time", "2500" }, { null, "7" }, { "MHL_LANE", null }, { "MHL_LANE", "3" }, { null, null }, { "TimerCount", "99" } };
             for (int i = 0; i < rows.GetLength(0); i++)
             {
                 if (rows[i, 0] == null && rows[i, 1] == null)
@@ -293,6 +293,7 @@ namespace Database
             // The first rows of the sheet are empty, and reading starts at the first one there.
             Assert.Equal("1.50", settings.TE_VERSION);
             Assert.Equal("1.50", settings.Def_TE_VERSION);
+            // Of two rows with the same key, the later one is taken.
             Assert.Equal(1u, settings.DEVICE);
             // A row without a value is left out, so the later row with the same key is taken.
             Assert.Equal(3u, settings.MHL_LANE);

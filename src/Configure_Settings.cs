@@ -1991,8 +1991,9 @@ namespace Database
 	    /// <summary>
 	    /// Builds the text summary and recomputes whether a certified report may be produced. Each
 	    /// row is a label padded to 50 columns, with "*" when the value differs from its default,
-	    /// then the value. mode 1 adds the receive-side rows, mode 2 the send-side rows, and mode 3
-	    /// both plus the topology rows. Any other mode shows only the shared rows.
+	    /// then the value. mode is a DutRole number: DutAsSource adds the receive-side rows,
+	    /// DutAsSink the send-side rows, and DutAsRepeater both plus the topology rows. Any other
+	    /// mode shows only the shared rows.
 	    /// </summary>
 	    public string GetSettingsInfo(int mode)
 	    {
@@ -2083,8 +2084,8 @@ namespace Database
                 g_GenerateReport = _UseTestKey != _Def_UseTestKey ? false : true;
             }
 
-            // Send-side rows; mode 3 shows these as well as the receive-side rows.
-            if (mode == 2 || mode == 3)
+            // Send-side rows; DutAsRepeater shows these as well as the receive-side rows.
+            if (mode == (int)DutRole.DutAsSink || mode == (int)DutRole.DutAsRepeater)
             {
                 //VPG Resolution (480p / 720p / 1080p)
                 strinfo += string.Format("{0,-50}", _VPG_EN != _Def_VPG_EN ? "[* VPG_EN]" : "[  VPG_EN]");
@@ -2111,7 +2112,7 @@ namespace Database
                 }
             }
 
-            if (mode == 1 || mode == 3)
+            if (mode == (int)DutRole.DutAsSource || mode == (int)DutRole.DutAsRepeater)
             {
                 //HPD Time
                 strinfo += string.Format("{0,-50}", _HPD_time != _Def_HPD_time ? "[* HPD_time]" : "[  HPD_time]");
@@ -2193,8 +2194,8 @@ namespace Database
                 }
 
             }
-            // Topology and source timing rows, shown only in mode 3.
-            if (mode == 3)
+            // Topology and source timing rows, shown only for DutAsRepeater.
+            if (mode == (int)DutRole.DutAsRepeater)
             {
                 strinfo += string.Format("{0,-50}", _TE_3B_CASCADE_DEPTH != _Def_TE_3B_CASCADE_DEPTH ? "[* TE_3B_CASCADE_DEPTH]" : "[  TE_3B_CASCADE_DEPTH]");
                 strinfo += string.Format("{0}\r\n", _TE_3B_CASCADE_DEPTH);
@@ -2287,7 +2288,7 @@ namespace Database
             //Repeat Normal Command Timeout
             strinfo += string.Format("{0,-50}", _1xtime_out != _Def_1xtime_out ? "[* g_time_out]" : "[  g_time_out]");
             strinfo += string.Format("{0}\r\n", _1xtime_out);
-            if (mode == 2 || mode == 3)
+            if (mode == (int)DutRole.DutAsSink || mode == (int)DutRole.DutAsRepeater)
             {
                 //Generete Random Flag
                 strinfo += string.Format("{0,-50}", _1xrand_gen != _Def_1xrand_gen ? "[* rand_gen]" : "[  rand_gen]");
@@ -2311,7 +2312,7 @@ namespace Database
                 strinfo += string.Format("{0,-50}", _1xDVI_EnPOS_V27_Mode != _Def_1xDVI_EnPOS_V27_Mode ? "[* DVI_EnPOS_V27_Mode]" : "[  DVI_EnPOS_V27_Mode]");
                     strinfo += string.Format("{0}\r\n", _1xDVI_EnPOS_V27_Mode);
             }
-            if (mode == 1 || mode == 3)
+            if (mode == (int)DutRole.DutAsSource || mode == (int)DutRole.DutAsRepeater)
             {
                 //HPD_time
                 strinfo += string.Format("{0,-50}", _1xHPD_time != _Def_1xHPD_time ? "[* HPD_time]" : "[  HPD_time]");
@@ -2333,7 +2334,7 @@ namespace Database
                 strinfo += string.Format("{0,-50}", _1xcp_edid_hpd != _Def_1xcp_edid_hpd ? "[* cp&edid_hpd]" : "[  cp&edid_hpd]");
                 // Any non-zero value prints "Yes".
                 strinfo += string.Format("{0}\r\n", _1xcp_edid_hpd == 0 ? "No" : "Yes");
-                if (mode == 3)
+                if (mode == (int)DutRole.DutAsRepeater)
                 {
                     strinfo += string.Format("{0,-50}", _1xSourceStartTestWaitTime != _Def_1xSourceStartTestWaitTime ? "[* SourceStartTestWaitTime]" : "[  SourceStartTestWaitTime]");
                     strinfo += string.Format("{0}\r\n", _1xSourceStartTestWaitTime);

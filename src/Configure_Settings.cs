@@ -2074,14 +2074,14 @@ namespace Database
             // TE_ALLOW_NOT_StoredKm are marked but never block the report.
             if (g_GenerateReport)
             {
-                g_GenerateReport = _REAUTH_REQ_OLD != _Def_REAUTH_REQ_OLD ? false : true;
+                g_GenerateReport = _REAUTH_REQ_OLD == _Def_REAUTH_REQ_OLD;
             }
 
             strinfo += string.Format("{0,-50}", _UseTestKey != _Def_UseTestKey ? "[* UseFacsimileKeys]" : "[  UseFacsimileKeys]");
             strinfo += string.Format("{0}\r\n", _UseTestKey);
             if (g_GenerateReport)
             {
-                g_GenerateReport = _UseTestKey != _Def_UseTestKey ? false : true;
+                g_GenerateReport = _UseTestKey == _Def_UseTestKey;
             }
 
             // Send-side rows; DutAsRepeater shows these as well as the receive-side rows.
@@ -2108,7 +2108,7 @@ namespace Database
 
                 if (g_GenerateReport)
                 {
-                    g_GenerateReport = _AKE_init_send_time != _Def_AKE_init_send_time ? false : true;
+                    g_GenerateReport = _AKE_init_send_time == _Def_AKE_init_send_time;
                 }
             }
 
@@ -2186,11 +2186,10 @@ namespace Database
 
                 if (g_GenerateReport)
                 {
-                    // The nested ternaries are an AND over "equals default" for every receive-side
-                    // timing and 1B topology value shown in this block. For example, HPD_time 3000
-                    // against a default of 3000 passes, while HPD_time_CTS 150 against a default
-                    // of 100 clears the flag.
-                    g_GenerateReport = (_HPD_time != _Def_HPD_time ? false : (_HPD_time_CTS != _Def_HPD_time_CTS ? false : (_Not_stop_hdcp_disable_error != _Def_Not_stop_hdcp_disable_error ? false : (_HDCP_EN_CLR != _Def_HDCP_EN_CLR ? false : (_AKE_init_receive_time != _Def_AKE_init_receive_time ? false : (_AKE_Stored_km_receive_time != _Def_AKE_Stored_km_receive_time ? false : (_AKE_Send_H_prime_receive_time != _Def_AKE_Send_H_prime_receive_time ? false : (_LC_Init_receive_time != _Def_LC_Init_receive_time ? false : (_LC_Send_L_prime_receive_time != _Def_LC_Send_L_prime_receive_time ? false : (_SKE_Send_Eks_receive_time != _Def_SKE_Send_Eks_receive_time ? false : (_H_timeout_11T2 != _Def_H_timeout_11T2 ? false : (_H_timeout_11T3 != _Def_H_timeout_11T3 ? false : (_L_timeout_13T2 != _Def_L_timeout_13T2 ? false : (_V_timeout_02T2 != _Def_V_timeout_02T2 ? false : (_M_timeout_10T2 != _Def_M_timeout_10T2 ? false : (_TE_1B_CASCADE_DEPTH != _Def_TE_1B_CASCADE_DEPTH ? false : (_TE_1B_DEVICE_COUNT != _Def_TE_1B_DEVICE_COUNT ? false : true)))))))))))))))));
+                    // Every receive-side timing and 1B topology value shown in this block must equal
+                    // its default. For example, HPD_time 3000 against a default of 3000 passes,
+                    // while HPD_time_CTS 150 against a default of 100 clears the flag.
+                    g_GenerateReport = _HPD_time == _Def_HPD_time && _HPD_time_CTS == _Def_HPD_time_CTS && _Not_stop_hdcp_disable_error == _Def_Not_stop_hdcp_disable_error && _HDCP_EN_CLR == _Def_HDCP_EN_CLR && _AKE_init_receive_time == _Def_AKE_init_receive_time && _AKE_Stored_km_receive_time == _Def_AKE_Stored_km_receive_time && _AKE_Send_H_prime_receive_time == _Def_AKE_Send_H_prime_receive_time && _LC_Init_receive_time == _Def_LC_Init_receive_time && _LC_Send_L_prime_receive_time == _Def_LC_Send_L_prime_receive_time && _SKE_Send_Eks_receive_time == _Def_SKE_Send_Eks_receive_time && _H_timeout_11T2 == _Def_H_timeout_11T2 && _H_timeout_11T3 == _Def_H_timeout_11T3 && _L_timeout_13T2 == _Def_L_timeout_13T2 && _V_timeout_02T2 == _Def_V_timeout_02T2 && _M_timeout_10T2 == _Def_M_timeout_10T2 && _TE_1B_CASCADE_DEPTH == _Def_TE_1B_CASCADE_DEPTH && _TE_1B_DEVICE_COUNT == _Def_TE_1B_DEVICE_COUNT;
                 }
 
             }
@@ -2234,10 +2233,10 @@ namespace Database
 
                 if (g_GenerateReport)
                 {
-                    // The same AND pattern for the mode-3 topology values and
+                    // The same check for the DutAsRepeater topology values and
                     // SourceStartTestWaitTime. side_time_out is not checked here; it is checked in
                     // the shared block below.
-                    g_GenerateReport = (_TE_3B_CASCADE_DEPTH != _Def_TE_3B_CASCADE_DEPTH ? false : (_TE_3B_DEVICE_COUNT != _Def_TE_3B_DEVICE_COUNT ? false : (_TE_3C11_CASCADE_DEPTH != _Def_TE_3C11_CASCADE_DEPTH ? false : (_TE_3C11_DEVICE_COUNT != _Def_TE_3C11_DEVICE_COUNT ? false : (_TE_3C12_CASCADE_DEPTH != _Def_TE_3C12_CASCADE_DEPTH ? false : (_TE_3C12_DEVICE_COUNT != _Def_TE_3C12_DEVICE_COUNT ? false : (_TE_3C18_DEVICE_COUNT != _Def_TE_3C18_DEVICE_COUNT ? false : (_TE_3C19_CASCADE_DEPTH != _Def_TE_3C19_CASCADE_DEPTH ? false : (_SourceStartTestWaitTime != _Def_SourceStartTestWaitTime ? false : true)))))))));
+                    g_GenerateReport = _TE_3B_CASCADE_DEPTH == _Def_TE_3B_CASCADE_DEPTH && _TE_3B_DEVICE_COUNT == _Def_TE_3B_DEVICE_COUNT && _TE_3C11_CASCADE_DEPTH == _Def_TE_3C11_CASCADE_DEPTH && _TE_3C11_DEVICE_COUNT == _Def_TE_3C11_DEVICE_COUNT && _TE_3C12_CASCADE_DEPTH == _Def_TE_3C12_CASCADE_DEPTH && _TE_3C12_DEVICE_COUNT == _Def_TE_3C12_DEVICE_COUNT && _TE_3C18_DEVICE_COUNT == _Def_TE_3C18_DEVICE_COUNT && _TE_3C19_CASCADE_DEPTH == _Def_TE_3C19_CASCADE_DEPTH && _SourceStartTestWaitTime == _Def_SourceStartTestWaitTime;
                 }
 
             }
@@ -2272,10 +2271,10 @@ namespace Database
             strinfo += string.Format("{0}\r\n", _interim_verbose);
             if (g_GenerateReport)
             {
-                // The shared timing and logging checks run in every mode of the 2.x path. In modes
-                // 1 and 2, side_time_out still blocks the report even though its row was not
-                // printed.
-                g_GenerateReport = (_AUTH_done_time != _Def_AUTH_done_time ? false : (_trig_ddc_addr != _Def_trig_ddc_addr ? false : (_ddc_time_out != _Def_ddc_time_out ? false : (_hdcp_dis_time_out != _Def_hdcp_dis_time_out ? false : (_time_out != _Def_time_out ? false : (_side_time_out != _Def_side_time_out ? false : (_rand_gen != _Def_rand_gen ? false : (_verbose != _Def_verbose ? false : (_interim_verbose != _Def_interim_verbose ? false : true)))))))));
+                // The shared timing and logging checks run in every mode of the 2.x path. For
+                // DutAsSource and DutAsSink, side_time_out still blocks the report even though its
+                // row was not printed.
+                g_GenerateReport = _AUTH_done_time == _Def_AUTH_done_time && _trig_ddc_addr == _Def_trig_ddc_addr && _ddc_time_out == _Def_ddc_time_out && _hdcp_dis_time_out == _Def_hdcp_dis_time_out && _time_out == _Def_time_out && _side_time_out == _Def_side_time_out && _rand_gen == _Def_rand_gen && _verbose == _Def_verbose && _interim_verbose == _Def_interim_verbose;
             }
 
         }

@@ -7,7 +7,7 @@ namespace Database
     public class Configure_Settings
     {
 	    private string strinfo = null;
-            private bool g_GenerateReport = true;
+            private bool _GenerateReport = true;
 	    //TE Version
 	    private string _TE_VERSION = "0.4";
 	    //SW Release Version
@@ -1983,7 +1983,7 @@ namespace Database
         /// </summary>
         public bool IsGenerateReport()
         {
-            return g_GenerateReport;
+            return _GenerateReport;
         }
 
 
@@ -2020,9 +2020,9 @@ namespace Database
 		strinfo = null;
 
 		// Starts as true on every call. Each block below can only clear it, because every update
-		// is guarded by "if (g_GenerateReport)". Once one changed setting clears it, later blocks
+		// is guarded by "if (_GenerateReport)". Once one changed setting clears it, later blocks
 		// cannot set it back.
-		g_GenerateReport = true;
+		_GenerateReport = true;
 
 		strinfo +=  "****************** Configure Settings Info ******************\r\n";
 
@@ -2072,16 +2072,16 @@ namespace Database
             // Only REAUTH_REQ_OLD, UseTestKey, AKE_init_send_time and the sets combined below
             // affect the report flag. Rows such as Repeat_Times, VPG_EN, DDC_ClkFreq and
             // TE_ALLOW_NOT_StoredKm are marked but never block the report.
-            if (g_GenerateReport)
+            if (_GenerateReport)
             {
-                g_GenerateReport = _REAUTH_REQ_OLD == _Def_REAUTH_REQ_OLD;
+                _GenerateReport = _REAUTH_REQ_OLD == _Def_REAUTH_REQ_OLD;
             }
 
             strinfo += string.Format("{0,-50}", _UseTestKey != _Def_UseTestKey ? "[* UseFacsimileKeys]" : "[  UseFacsimileKeys]");
             strinfo += string.Format("{0}\r\n", _UseTestKey);
-            if (g_GenerateReport)
+            if (_GenerateReport)
             {
-                g_GenerateReport = _UseTestKey == _Def_UseTestKey;
+                _GenerateReport = _UseTestKey == _Def_UseTestKey;
             }
 
             // Send-side rows; DutAsRepeater shows these as well as the receive-side rows.
@@ -2106,9 +2106,9 @@ namespace Database
                 strinfo += string.Format("{0,-50}", _AKE_init_send_time != _Def_AKE_init_send_time ? "[* AKE_init_send_time]" : "[  AKE_init_send_time]");
                 strinfo += string.Format("{0}\r\n", _AKE_init_send_time);
 
-                if (g_GenerateReport)
+                if (_GenerateReport)
                 {
-                    g_GenerateReport = _AKE_init_send_time == _Def_AKE_init_send_time;
+                    _GenerateReport = _AKE_init_send_time == _Def_AKE_init_send_time;
                 }
             }
 
@@ -2184,12 +2184,12 @@ namespace Database
                 strinfo += string.Format("{0,-50}", _TE_1B_DEVICE_COUNT != _Def_TE_1B_DEVICE_COUNT ? "[* TE_1B_DEVICE_COUNT]" : "[  TE_1B_DEVICE_COUNT]");
                 strinfo += string.Format("{0}\r\n", _TE_1B_DEVICE_COUNT);
 
-                if (g_GenerateReport)
+                if (_GenerateReport)
                 {
                     // Every receive-side timing and 1B topology value shown in this block must equal
                     // its default. For example, HPD_time 3000 against a default of 3000 passes,
                     // while HPD_time_CTS 150 against a default of 100 clears the flag.
-                    g_GenerateReport = _HPD_time == _Def_HPD_time && _HPD_time_CTS == _Def_HPD_time_CTS && _Not_stop_hdcp_disable_error == _Def_Not_stop_hdcp_disable_error && _HDCP_EN_CLR == _Def_HDCP_EN_CLR && _AKE_init_receive_time == _Def_AKE_init_receive_time && _AKE_Stored_km_receive_time == _Def_AKE_Stored_km_receive_time && _AKE_Send_H_prime_receive_time == _Def_AKE_Send_H_prime_receive_time && _LC_Init_receive_time == _Def_LC_Init_receive_time && _LC_Send_L_prime_receive_time == _Def_LC_Send_L_prime_receive_time && _SKE_Send_Eks_receive_time == _Def_SKE_Send_Eks_receive_time && _H_timeout_11T2 == _Def_H_timeout_11T2 && _H_timeout_11T3 == _Def_H_timeout_11T3 && _L_timeout_13T2 == _Def_L_timeout_13T2 && _V_timeout_02T2 == _Def_V_timeout_02T2 && _M_timeout_10T2 == _Def_M_timeout_10T2 && _TE_1B_CASCADE_DEPTH == _Def_TE_1B_CASCADE_DEPTH && _TE_1B_DEVICE_COUNT == _Def_TE_1B_DEVICE_COUNT;
+                    _GenerateReport = _HPD_time == _Def_HPD_time && _HPD_time_CTS == _Def_HPD_time_CTS && _Not_stop_hdcp_disable_error == _Def_Not_stop_hdcp_disable_error && _HDCP_EN_CLR == _Def_HDCP_EN_CLR && _AKE_init_receive_time == _Def_AKE_init_receive_time && _AKE_Stored_km_receive_time == _Def_AKE_Stored_km_receive_time && _AKE_Send_H_prime_receive_time == _Def_AKE_Send_H_prime_receive_time && _LC_Init_receive_time == _Def_LC_Init_receive_time && _LC_Send_L_prime_receive_time == _Def_LC_Send_L_prime_receive_time && _SKE_Send_Eks_receive_time == _Def_SKE_Send_Eks_receive_time && _H_timeout_11T2 == _Def_H_timeout_11T2 && _H_timeout_11T3 == _Def_H_timeout_11T3 && _L_timeout_13T2 == _Def_L_timeout_13T2 && _V_timeout_02T2 == _Def_V_timeout_02T2 && _M_timeout_10T2 == _Def_M_timeout_10T2 && _TE_1B_CASCADE_DEPTH == _Def_TE_1B_CASCADE_DEPTH && _TE_1B_DEVICE_COUNT == _Def_TE_1B_DEVICE_COUNT;
                 }
 
             }
@@ -2231,12 +2231,12 @@ namespace Database
                 strinfo += string.Format("{0}\r\n", _SourceStartTestWaitTime);
 
 
-                if (g_GenerateReport)
+                if (_GenerateReport)
                 {
                     // The same check for the DutAsRepeater topology values and
                     // SourceStartTestWaitTime. side_time_out is not checked here; it is checked in
                     // the shared block below.
-                    g_GenerateReport = _TE_3B_CASCADE_DEPTH == _Def_TE_3B_CASCADE_DEPTH && _TE_3B_DEVICE_COUNT == _Def_TE_3B_DEVICE_COUNT && _TE_3C11_CASCADE_DEPTH == _Def_TE_3C11_CASCADE_DEPTH && _TE_3C11_DEVICE_COUNT == _Def_TE_3C11_DEVICE_COUNT && _TE_3C12_CASCADE_DEPTH == _Def_TE_3C12_CASCADE_DEPTH && _TE_3C12_DEVICE_COUNT == _Def_TE_3C12_DEVICE_COUNT && _TE_3C18_DEVICE_COUNT == _Def_TE_3C18_DEVICE_COUNT && _TE_3C19_CASCADE_DEPTH == _Def_TE_3C19_CASCADE_DEPTH && _SourceStartTestWaitTime == _Def_SourceStartTestWaitTime;
+                    _GenerateReport = _TE_3B_CASCADE_DEPTH == _Def_TE_3B_CASCADE_DEPTH && _TE_3B_DEVICE_COUNT == _Def_TE_3B_DEVICE_COUNT && _TE_3C11_CASCADE_DEPTH == _Def_TE_3C11_CASCADE_DEPTH && _TE_3C11_DEVICE_COUNT == _Def_TE_3C11_DEVICE_COUNT && _TE_3C12_CASCADE_DEPTH == _Def_TE_3C12_CASCADE_DEPTH && _TE_3C12_DEVICE_COUNT == _Def_TE_3C12_DEVICE_COUNT && _TE_3C18_DEVICE_COUNT == _Def_TE_3C18_DEVICE_COUNT && _TE_3C19_CASCADE_DEPTH == _Def_TE_3C19_CASCADE_DEPTH && _SourceStartTestWaitTime == _Def_SourceStartTestWaitTime;
                 }
 
             }
@@ -2269,12 +2269,12 @@ namespace Database
             //Print Interim Log
             strinfo += string.Format("{0,-50}", _interim_verbose != _Def_interim_verbose ? "[* interim_verbose]" : "[  interim_verbose]");
             strinfo += string.Format("{0}\r\n", _interim_verbose);
-            if (g_GenerateReport)
+            if (_GenerateReport)
             {
                 // The shared timing and logging checks run in every mode of the 2.x path. For
                 // DutAsSource and DutAsSink, side_time_out still blocks the report even though its
                 // row was not printed.
-                g_GenerateReport = _AUTH_done_time == _Def_AUTH_done_time && _trig_ddc_addr == _Def_trig_ddc_addr && _ddc_time_out == _Def_ddc_time_out && _hdcp_dis_time_out == _Def_hdcp_dis_time_out && _time_out == _Def_time_out && _side_time_out == _Def_side_time_out && _rand_gen == _Def_rand_gen && _verbose == _Def_verbose && _interim_verbose == _Def_interim_verbose;
+                _GenerateReport = _AUTH_done_time == _Def_AUTH_done_time && _trig_ddc_addr == _Def_trig_ddc_addr && _ddc_time_out == _Def_ddc_time_out && _hdcp_dis_time_out == _Def_hdcp_dis_time_out && _time_out == _Def_time_out && _side_time_out == _Def_side_time_out && _rand_gen == _Def_rand_gen && _verbose == _Def_verbose && _interim_verbose == _Def_interim_verbose;
             }
 
         }

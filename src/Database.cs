@@ -36,16 +36,16 @@ namespace Database
                             IRow row = null;
                             //转成对象
                             String pKey, pValue;
-                            int pi;
-                            // Skips leading empty rows. On exit, pi is one past the first existing
-                            // row's index.
-                            for (pi = 0; (pi < 500) && (row == null); ++pi)
+                            int rowIndex;
+                            // Skips leading empty rows. On exit, rowIndex is one past the first
+                            // existing row's index.
+                            for (rowIndex = 0; (rowIndex < 500) && (row == null); ++rowIndex)
                             {
-                                row = pConfigSheet.GetRow(pi);
+                                row = pConfigSheet.GetRow(rowIndex);
                             }
                             // Reads consecutive rows only: the first missing row ends the scan. Row
                             // index 499 is fetched but never processed.
-                            for (; (pi < 500) && (row != null); ++pi)
+                            for (; (rowIndex < 500) && (row != null); ++rowIndex)
                             {
                                 ICell keyCell = row.GetCell(1);
                                 ICell valueCell = row.GetCell(2);
@@ -53,7 +53,7 @@ namespace Database
                                 pValue = (valueCell != null) ? valueCell.ToString() : null;
                                 if ((pKey != null) && (pValue != null))
                                     CfgItem[pKey] = pValue;
-                                row = pConfigSheet.GetRow(pi);
+                                row = pConfigSheet.GetRow(rowIndex);
                             }
                             // Stays true if the sheet is absent, so later constructions reopen the
                             // file.
